@@ -29,7 +29,7 @@ namespace Solrilor
                     UnityEngine.Debug.Log("-------------loc error---------" + gameObject.name);
                 }
             }
-            else
+            else if (GetComponent<UnityEngine.UI.Text>() != null)
             {
                 GetComponent<UnityEngine.UI.Text>().text = string.Empty;
             }
@@ -102,9 +102,8 @@ namespace Solrilor
                     UnityEngine.Debug.Log("-------------loc error---------" + gameObject.name);
                 }
             }
-            else
+            else if (GetComponent<UnityEngine.UI.Text>() != null)
             {
-                // This branch does not check for a Text component, unlike the branch above.
                 GetComponent<UnityEngine.UI.Text>().text = string.Empty;
             }
         }
