@@ -36,7 +36,6 @@ namespace UnityEngine
         {
             if (value && !active)
             {
-                active = true;
                 foreach (Component component in components)
                 {
                     component.GetType().GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null);

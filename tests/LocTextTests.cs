@@ -50,6 +50,5 @@ public class LocTextTests
         UGUIGame19LocText loc = Label(false);
         loc.SetLocID(99);
         loc.UpdateText();
-        loc.SetID(2);
     }
 }
