@@ -7,22 +7,22 @@ namespace Solrilor
 
         public void UpdateText()
         {
-            string @as = string.Empty;
+            string text = string.Empty;
             if (locID > 0)
             {
-                @as = LMMonoSingleton<LocManager>.GetInstance().btz((r)locID);
+                text = LMMonoSingleton<LocManager>.GetInstance().btz((r)locID);
             }
             else
             {
-                @as = LMMonoSingleton<LocManager>.GetInstance().btz(locType);
+                text = LMMonoSingleton<LocManager>.GetInstance().btz(locType);
             }
-            if (@as != null && @as.Length > 0)
+            if (text != null && text.Length > 0)
             {
-                @as = @as.Replace("<br>", "\n");
-                @as = @as.Replace("{CM}", ",");
+                text = text.Replace("<br>", "\n");
+                text = text.Replace("{CM}", ",");
                 if (GetComponent<UnityEngine.UI.Text>() != null)
                 {
-                    GetComponent<UnityEngine.UI.Text>().text = @as;
+                    GetComponent<UnityEngine.UI.Text>().text = text;
                 }
                 else
                 {
@@ -75,27 +75,27 @@ namespace Solrilor
 
         public void RefreshText()
         {
-            string @as = string.Empty;
+            string text = string.Empty;
             if (locID > 0)
             {
                 // A positive locID takes precedence; it is cast back to the r key type, so
                 // SetLocID and SetID values must match r members.
-                @as = LMMonoSingleton<LocManager>.GetInstance().btz((r)locID);
+                text = LMMonoSingleton<LocManager>.GetInstance().btz((r)locID);
             }
             else
             {
                 // With locID zero or negative, the serialized locType is used instead.
-                @as = LMMonoSingleton<LocManager>.GetInstance().btz(locType);
+                text = LMMonoSingleton<LocManager>.GetInstance().btz(locType);
             }
-            if (@as != null && @as.Length > 0)
+            if (text != null && text.Length > 0)
             {
                 // Line-break markers become real newlines.
-                @as = @as.Replace("<br>", "\n");
+                text = text.Replace("<br>", "\n");
                 // {CM} stands in for a comma in the stored text and is restored here.
-                @as = @as.Replace("{CM}", ",");
+                text = text.Replace("{CM}", ",");
                 if (GetComponent<UnityEngine.UI.Text>() != null)
                 {
-                    GetComponent<UnityEngine.UI.Text>().text = @as;
+                    GetComponent<UnityEngine.UI.Text>().text = text;
                 }
                 else
                 {
